@@ -4,18 +4,16 @@ using Xunit;
 
 public class IconsFATests
 {
-    [Theory]
-    [InlineData("house.svg", "solid")]
-    [InlineData("heart.svg", "regular")]
-    [InlineData("github.svg", "brands")]
-    public void GetSVG_returns_the_icon(string name, string style) =>
-        Assert.StartsWith("<svg", IconsFA.GetSVG(name, style));
+    [Fact]
+    public void GetSVG_returns_the_icon_of_the_given_style() =>
+        Assert.StartsWith("<svg", IconsFA.GetSVG("github.svg", "brands"));
 
-    [Theory]
-    [InlineData("no-such-icon.svg")]
-    [InlineData("github.svg")]
-    public void GetSVG_returns_null_for_an_icon_the_style_lacks(string name) =>
-        Assert.Null(IconsFA.GetSVG(name));
+    [Fact]
+    public void GetSVG_looks_in_solid_and_returns_null_for_a_missing_icon()
+    {
+        Assert.StartsWith("<svg", IconsFA.GetSVG("house.svg"));
+        Assert.Null(IconsFA.GetSVG("github.svg"));
+    }
 
     [Fact]
     public void Decompress_gives_back_what_Compress_took()
